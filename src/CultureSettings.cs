@@ -1,0 +1,31 @@
+namespace Localization {
+    internal static class CultureSettings {
+        [System.Diagnostics.DebuggerBrowsableAttribute(System.Diagnostics.DebuggerBrowsableState.Never)]
+        internal static readonly string[] CultureNames;
+
+        [System.Diagnostics.DebuggerBrowsableAttribute(System.Diagnostics.DebuggerBrowsableState.Never)]
+        internal static readonly System.Globalization.CultureInfo[] AllCultures;
+
+        [System.Diagnostics.DebuggerBrowsableAttribute(System.Diagnostics.DebuggerBrowsableState.Never)]
+        internal static readonly System.Globalization.CultureInfo[] SupportedCultures;
+
+        [System.Diagnostics.DebuggerBrowsableAttribute(System.Diagnostics.DebuggerBrowsableState.Never)]
+        internal static readonly string[] NameBuffer;
+
+        [System.Diagnostics.DebuggerBrowsableAttribute(System.Diagnostics.DebuggerBrowsableState.Never)]
+        internal static readonly EyesGuard.Data.LanguageLoader.LocalizedEnvironment LocalEnvironment;
+
+        [System.Diagnostics.DebuggerBrowsableAttribute(System.Diagnostics.DebuggerBrowsableState.Never)]
+        internal static int LoadCount;
+
+        /// <summary>
+        /// Runs once, before first use of any member; if it throws, the type stays unusable and
+        /// every later access raises TypeInitializationException.
+        /// </summary>
+        static CultureSettings() {
+            // The loop is bounded by z's length but reads y at each index, so y must be at least
+            // as long as z.
+            AllCultures = System.Globalization.CultureInfo.GetCultures(System.Globalization.CultureTypes.AllCultures); SupportedCultures = EyesGuard.Data.LanguageLoader.x; if ((EyesGuard.Data.LanguageLoader.y == null)) { throw new System.ArgumentNullException("array"); } NameBuffer = new string[EyesGuard.Data.LanguageLoader.y.Length]; int index = 0; for (; (index < EyesGuard.Data.LanguageLoader.z.Length); index = (index + 1)) { EyesGuard.Data.LanguageLoader.z[index] = EyesGuard.Data.LanguageLoader.y[index].Name; } CultureNames = EyesGuard.Data.LanguageLoader.z; LocalEnvironment = new EyesGuard.Data.LanguageLoader.LocalizedEnvironment();
+        }
+    }
+}
