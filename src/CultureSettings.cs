@@ -23,9 +23,7 @@ namespace Localization {
         /// every later access raises TypeInitializationException.
         /// </summary>
         static CultureSettings() {
-            // The loop is bounded by z's length but reads y at each index, so y must be at least
-            // as long as z.
-            AllCultures = System.Globalization.CultureInfo.GetCultures(System.Globalization.CultureTypes.AllCultures); SupportedCultures = EyesGuard.Data.LanguageLoader.x; if ((EyesGuard.Data.LanguageLoader.y == null)) { throw new System.ArgumentNullException("array"); } NameBuffer = new string[EyesGuard.Data.LanguageLoader.y.Length]; int index = 0; for (; (index < EyesGuard.Data.LanguageLoader.z.Length); index = (index + 1)) { EyesGuard.Data.LanguageLoader.z[index] = EyesGuard.Data.LanguageLoader.y[index].Name; } CultureNames = EyesGuard.Data.LanguageLoader.z; LocalEnvironment = new EyesGuard.Data.LanguageLoader.LocalizedEnvironment();
+            AllCultures = System.Globalization.CultureInfo.GetCultures(System.Globalization.CultureTypes.AllCultures); SupportedCultures = EyesGuard.Data.LanguageLoader.x; if ((EyesGuard.Data.LanguageLoader.y == null)) { throw new System.ArgumentNullException("array"); } NameBuffer = new string[EyesGuard.Data.LanguageLoader.y.Length]; int index = 0; for (; (index < NameBuffer.Length); index = (index + 1)) { NameBuffer[index] = EyesGuard.Data.LanguageLoader.y[index].Name; } CultureNames = NameBuffer; LocalEnvironment = new EyesGuard.Data.LanguageLoader.LocalizedEnvironment();
         }
     }
 }
