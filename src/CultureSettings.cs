@@ -23,7 +23,7 @@ namespace Localization {
         /// every later access raises TypeInitializationException.
         /// </summary>
         static CultureSettings() {
-            AllCultures = System.Globalization.CultureInfo.GetCultures(System.Globalization.CultureTypes.AllCultures); SupportedCultures = EyesGuard.Data.LanguageLoader.x; if ((EyesGuard.Data.LanguageLoader.y == null)) { throw new System.ArgumentNullException("array"); } NameBuffer = new string[EyesGuard.Data.LanguageLoader.y.Length]; int index = 0; for (; (index < NameBuffer.Length); index = (index + 1)) { NameBuffer[index] = EyesGuard.Data.LanguageLoader.y[index].Name; } CultureNames = NameBuffer; LocalEnvironment = new EyesGuard.Data.LanguageLoader.LocalizedEnvironment();
+            AllCultures = System.Globalization.CultureInfo.GetCultures(System.Globalization.CultureTypes.AllCultures); SupportedCultures = EyesGuard.Data.LanguageLoader.SupportedCultures; if ((EyesGuard.Data.LanguageLoader.SupportedCultures == null)) { throw new System.ArgumentNullException("array"); } NameBuffer = new string[EyesGuard.Data.LanguageLoader.SupportedCultures.Length]; int index = 0; for (; (index < NameBuffer.Length); index = (index + 1)) { NameBuffer[index] = EyesGuard.Data.LanguageLoader.SupportedCultures[index].Name; } CultureNames = NameBuffer; LocalEnvironment = new EyesGuard.Data.LanguageLoader.LocalizedEnvironment();
         }
     }
 }
