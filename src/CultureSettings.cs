@@ -23,7 +23,17 @@ namespace Localization {
         /// every later access raises TypeInitializationException.
         /// </summary>
         static CultureSettings() {
-            AllCultures = System.Globalization.CultureInfo.GetCultures(System.Globalization.CultureTypes.AllCultures); SupportedCultures = EyesGuard.Data.LanguageLoader.SupportedCultures; if ((EyesGuard.Data.LanguageLoader.SupportedCultures == null)) { throw new System.ArgumentNullException("array"); } NameBuffer = new string[EyesGuard.Data.LanguageLoader.SupportedCultures.Length]; int index = 0; for (; (index < NameBuffer.Length); index = (index + 1)) { NameBuffer[index] = EyesGuard.Data.LanguageLoader.SupportedCultures[index].Name; } CultureNames = NameBuffer; LocalEnvironment = new EyesGuard.Data.LanguageLoader.LocalizedEnvironment();
+            AllCultures = System.Globalization.CultureInfo.GetCultures(System.Globalization.CultureTypes.AllCultures);
+            SupportedCultures = EyesGuard.Data.LanguageLoader.SupportedCultures;
+            if (EyesGuard.Data.LanguageLoader.SupportedCultures == null) {
+                throw new System.ArgumentNullException("array");
+            }
+            NameBuffer = new string[EyesGuard.Data.LanguageLoader.SupportedCultures.Length];
+            for (int index = 0; index < NameBuffer.Length; index++) {
+                NameBuffer[index] = EyesGuard.Data.LanguageLoader.SupportedCultures[index].Name;
+            }
+            CultureNames = NameBuffer;
+            LocalEnvironment = new EyesGuard.Data.LanguageLoader.LocalizedEnvironment();
         }
     }
 }
